@@ -3,11 +3,9 @@ using Xunit;
 
 public class Tests
 {
-    int quits;
+    // Half the player's frame rate: the scripts move by time.
+    public Tests() => Time.deltaTime = 1 / 30f;
 
-    void Quit() => quits++;
-
-    // Plays a new scene; its first frames get these keys, the rest none.
     static Scene Play(int frames, params KeyCode[] keys)
     {
         var s = new Scene();
@@ -27,22 +25,22 @@ public class Tests
     }
 
     [Fact]
-    public void RoadScroll() => Assert.Equal(new Vector3(21, -0.01170951f, 0), Play(841).road.transform.position);
+    public void RoadScroll() => Assert.Equal(new Vector3(21, -0.01170951f, 0), Play(421).road.transform.position);
 
     [Fact]
-    public void LineScroll() => Assert.Equal(new Vector3(13, 0, -1), Play(186).line.transform.position);
+    public void LineScroll() => Assert.Equal(new Vector3(13, 0, -1), Play(93).line.transform.position);
 
     [Fact]
-    public void Traffic() => Assert.Contains(Play(1300).traffic.transform.position, new Vector3[] { new(13, 2.5f, -1), new(13, -2.5f, -1) });
+    public void Traffic() => Assert.Contains(Play(651).traffic.transform.position, new Vector3[] { new(13, 2.5f, -1), new(13, -2.5f, -1) });
 
     [Fact]
     public void Crash()
     {
-        Application.quitting += Quit;
+        int quits = 0;
+        Application.quitting += () => quits++;
         Play(1000);
         Assert.Equal(0, quits);
         Play(1000, KeyCode.UpArrow);
-        Application.quitting -= Quit;
         Assert.NotEqual(0, quits);
     }
 
@@ -52,6 +50,5 @@ public class Tests
         Time.deltaTime = 0.5f;
         Assert.Equal("2", Play(5).timer.timerText.text);
         Assert.Equal("4", Play(7).timer.timerText.text);
-        Time.deltaTime = 0;
     }
 }

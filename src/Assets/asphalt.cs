@@ -11,7 +11,7 @@ public class asphalt : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        transform.position -= new Vector3(0.025f, 000, 000);
+        transform.position -= new Vector3(1.5f * Time.deltaTime, 000, 000);
         if (transform.position.x < -21)
         {
             transform.position = new Vector3(21, -0.01170951f, 0f);

@@ -11,7 +11,7 @@ public class line_y : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        transform.position -= new Vector3(0.07f, 000, 000);
+        transform.position -= new Vector3(4.2f * Time.deltaTime, 000, 000);
         if(transform.position.x < -13)
         {
             transform.position = new Vector3(13f, 0f, -1f);

@@ -11,7 +11,7 @@ public class traffic : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        transform.position -= new Vector3(0.02f, 000, 000);
+        transform.position -= new Vector3(1.2f * Time.deltaTime, 000, 000);
         if (transform.position.x < -13)
         {
             float pos;
