@@ -30,7 +30,7 @@ public class Scene
 
     void Call(string name, params object[] args)
     {
-        foreach (MonoBehaviour s in new object[] { car, crash, traffic, road, line, timer })
+        foreach (var s in new MonoBehaviour[] { car, crash, traffic, road, line, timer })
             s.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(s, args);
     }
 
