@@ -3,7 +3,7 @@ using Xunit;
 
 public class Tests
 {
-    // Half the player's frame rate: the scripts move by time.
+    // Half the player's frame rate: scripts move by time.
     public Tests() => Time.deltaTime = 1 / 30f;
 
     static Scene Play(int frames, params KeyCode[] keys)
@@ -11,7 +11,7 @@ public class Tests
         var s = new Scene();
         for (int i = 0; i < frames; i++)
         {
-            Input.key = i < keys.Length ? keys[i] : 0;
+            Input.key = i < keys.Length ? keys[i] : KeyCode.None;
             s.Frame();
         }
         return s;
